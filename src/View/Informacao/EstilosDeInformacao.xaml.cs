@@ -1,0 +1,26 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using Verion.Presentation.View;
+using Verion.Presentation.View.Layout.XamarinForms.Toolkit.Pictures;
+using Verion.Presentation.View.Layout.XamarinForms.Toolkit.Model;
+using Rg.Plugins.Popup.Pages;
+using Rg.Plugins.Popup.Services;
+
+namespace TorleRen.View.Informacao
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class EstilosDeMultiExibicoes : ResourceDictionary
+    {
+        /// <summary>
+        /// Partial class whose other half is generated from the XAML with the same x:Class, so the
+        /// names must stay matched.
+        /// </summary>
+        public EstilosDeMultiExibicoes()
+        {
+            // Loads the merged style sets before the local styles, so StaticResource colors like
+            // Chumbo resolve.
+            InitializeComponent();
+        }
+    }
+}

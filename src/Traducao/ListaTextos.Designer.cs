@@ -867,5 +867,14 @@ namespace TorleRen.Traducao {
                 return ResourceManager.GetString("SistemaPopUpVelocidadeDeTrabalho", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Procura uma cadeia de caracteres localizada semelhante a TorleRen.
+        /// </summary>
+        internal static string TorleRen {
+            get {
+                return ResourceManager.GetString("TorleRen", resourceCulture);
+            }
+        }
     }
 }

@@ -8,7 +8,6 @@ using Verion;
 
 namespace TorleRen.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)] 
     public partial class Root : ContentPage, IPresenterHandleBase<RootViewModel>
     {
         /// <summary>

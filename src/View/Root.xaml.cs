@@ -1,16 +1,9 @@
 using TorleRen.Core.ViewModel;
 using TorleRen.View.PopUp;
 using Verion;
-using Verion.Logging;
 using Verion.Presentation.View;
 using Verion.Presentation.View.UseCase;
-using Verion.Presentation.View.XamarinForms.Annotations;
-using Verion.Presentation.View.XamarinForms.Extensions;
 using Verion.Presentation.View.XamarinForms.Navigation;
-using Verion.Presentation.View.XamarinForms.Navigation.Page;
-using Verion.Presentation.View.XamarinForms.Navigation.Popup;
-using Verion.Presentation.View.XamarinForms.Navigation.Popup.Extensions;
-using Verion.Presentation.View.XamarinForms.Navigation.Root;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Verion;
-using Verion.Exceptions;
 using Verion.Presentation.View;
 using Verion.Presentation.View.Layout.XamarinForms.Controls;
 using Verion.Presentation.View.UseCase;
-using Verion.Presentation.ViewModel;
-using Verion.Presentation.ViewModelBuilder;
 using Verion.UseCase;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
@@ -15,14 +12,12 @@ using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
 using TorleRen.Core.ViewModel.Avaliacao;
 using TorleRen.Traducao;
-using TorleRen.View.Menu;
 using TorleRen.Core.ViewModel;
 using Rg.Plugins.Popup.Services;
 using Verion.UseCase.NavegacaoTelas;
 
 namespace TorleRen.View.Avaliacao
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AvaliarCalibracaoProduto : ContentPage,  IPresenterHandleBase<AvaliarCalibracaoProdutoViewModel>
     {
         IPresenterHandle<AvaliarCalibracaoProdutoViewModel> IPresenterHandleBase<AvaliarCalibracaoProdutoViewModel>.CacheableHandle { get => CacheableHandle; set => CacheableHandle = value; }

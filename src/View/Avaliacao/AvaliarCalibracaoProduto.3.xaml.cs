@@ -1,7 +1,6 @@
 using System;
 using TorleRen.Core.ViewModel;
 using TorleRen.Core.ViewModel.Avaliacao;
-using TorleRen.Core.Util;
 using Verion;
 using Verion.Presentation.View;
 using Verion.Presentation.View.Layout.XamarinForms;
@@ -12,7 +11,6 @@ using Void = Verion.Void;
 
 namespace TorleRen.View.Avaliacao
 { 
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AvaliarCalibracaoProduto : ContentPage, IPresenterHandleBase<AvaliarCalibracaoProdutoViewModel>
     {
         /// <summary>
@@ -20,5 +18,7 @@ namespace TorleRen.View.Avaliacao
         /// so it returns the title set on the ContentPage.
         /// </summary>
         string PresenterHandle.Title => base.Title;
+
+        private IPresenterHandle<AvaliarCalibracaoProdutoViewModel> CacheableHandle;
     }
 }

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TorleRen.View.Avaliacao
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AvaliarCalibracaoSecao : ContentPage, IPresenterHandleBase<AvaliarCalibracaoSecaoViewModel>
     {
         /// <summary>

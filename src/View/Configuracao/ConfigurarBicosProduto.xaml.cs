@@ -1,8 +1,7 @@
 using TorleRen.Core.ViewModel.Configuracao;
-using Solribex.Presentation.View;
-using Solribex.Presentation.View.UseCase;
-using Solribex.Presentation.ViewModel.UseCase;
-using Solribex;
+using Verion.Presentation.View;
+using Verion.Presentation.View.UseCase;
+using Verion;
 using TorleRen.Core.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -3,11 +3,12 @@ using System.Threading;
 using System.Threading.Tasks;
 using TorleRen.Core.ViewModel;
 using TorleRen.Core.ViewModel.Configuracao;
-using Solribex;
-using Solribex.Presentation.View;
-using Solribex.Presentation.View.UseCase;
+using Verion;
+using Verion.Presentation.View;
+using Verion.Presentation.View.UseCase;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Void = Verion.Void;
 
 namespace TorleRen.View.Configuracao
 {

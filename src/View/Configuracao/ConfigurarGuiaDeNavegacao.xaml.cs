@@ -9,6 +9,7 @@ using Verion.Presentation.View.Layout.XamarinForms;
 using Verion.Presentation.View.UseCase;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Void = Verion.Void;
 
 namespace TorleRen.View.Configuracao
 {

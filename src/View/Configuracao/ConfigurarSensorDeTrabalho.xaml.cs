@@ -1,9 +1,9 @@
 using System;
 using TorleRen.Core.ViewModel;
 using TorleRen.Core.ViewModel.Configuracao;
-using Solribex.Presentation.View;
-using Solribex.Presentation.View.UseCase;
-using Void = Solribex.Void;
+using Verion.Presentation.View;
+using Verion.Presentation.View.UseCase;
+using Void = Verion.Void;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

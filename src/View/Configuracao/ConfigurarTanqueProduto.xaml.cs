@@ -1,7 +1,7 @@
 using TorleRen.Core.ViewModel;
 using TorleRen.Core.ViewModel.Configuracao;
-using Solribex.Presentation.View;
-using Solribex.Presentation.View.UseCase;
+using Verion.Presentation.View;
+using Verion.Presentation.View.UseCase;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -32,7 +32,7 @@ namespace TorleRen.View.Configuracao
         {
         }
 
-        public Task<Solribex.Void> RunAsync(Solribex.Void input, PresentationExecutionContext context, System.Threading.CancellationToken cancellationToken = default)
+        public Task<Verion.Void> RunAsync(Verion.Void input, PresentationExecutionContext context, System.Threading.CancellationToken cancellationToken = default)
         {
             // Completes at once, returning the input unchanged.
             return Task.FromResult(input);

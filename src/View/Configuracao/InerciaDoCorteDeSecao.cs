@@ -8,6 +8,7 @@ namespace TorleRen.View.Configuracao
     using Verion.Presentation.View;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
+    using Void = Verion.Void;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InerciaDoCorteDeSecao : ContentPage, TorleRen.Core.ViewModel.IPresenterHandleBase<InerciaDoCorteDeSecaoViewModel>

@@ -2,8 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using Verion.Presentation.View;
-using Verion.Presentation.View.Layout.XamarinForms.Toolkit.Pictures;
-using Verion.Presentation.View.Layout.XamarinForms.Toolkit.Model;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 

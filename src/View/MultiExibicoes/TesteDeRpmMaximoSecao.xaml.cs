@@ -3,11 +3,11 @@ using System.Runtime.CompilerServices;
 using TorleRen.Core.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Void = Solribex.Void;
+using Void = Verion.Void;
 using System.Threading.Tasks;
 using System.Threading;
-using Solribex.Presentation.View;
-using Solribex.Presentation.View.UseCase;
+using Verion.Presentation.View;
+using Verion.Presentation.View.UseCase;
 
 namespace TorleRen.View.MultiExibicoes
 {

@@ -2,7 +2,6 @@ using TorleRen.Core.ViewModel;
 using TorleRen.Core.ViewModel.PopUp;
 using Rg.Plugins.Popup.Pages;
 using System;
-using Verion.Model;
 using Verion.Presentation.View;
 using Verion.Presentation.View.Layout.XamarinForms;
 using Void = Verion.Void;

@@ -4,9 +4,9 @@ using TorleRen.Core.ViewModel.PopUp;
 using TorleRen.Traducao;
 using TorleRen.View.PopUp;
 using Rg.Plugins.Popup.Pages;
-using Solribex;
-using Solribex.Presentation.View;
-using Solribex.Presentation.View.UseCase;
+using Verion;
+using Verion.Presentation.View;
+using Verion.Presentation.View.UseCase;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

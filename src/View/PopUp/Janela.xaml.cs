@@ -1,5 +1,4 @@
 using TorleRen.Core.ViewModel.PopUp;
-using TorleRen.View.Componentes;
 using Rg.Plugins.Popup.Services;
 using Verion;
 using Verion.Presentation.View;

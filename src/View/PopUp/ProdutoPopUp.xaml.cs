@@ -1,12 +1,12 @@
 using System.Threading;
 using System.Threading.Tasks;
-using Solribex;
+using Verion;
 using TorleRen.Core.ViewModel;
 using TorleRen.Core.ViewModel.PopUp;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Solribex.Presentation.View;
-using Solribex.Presentation.View.UseCase;
+using Verion.Presentation.View;
+using Verion.Presentation.View.UseCase;
 
 namespace TorleRen.View.PopUp
 {

@@ -1,0 +1,11 @@
+using Verion.UseCase.NavegacaoTelas;
+
+namespace TorleRen.Core.ViewModel.Informacao
+{
+    public class InformacaoDoSistemaViewModel : PaginaViewModelBase
+    {
+        public InformacaoDoSistemaViewModel(INavegacaoTelas navegacao) : base(navegacao)
+        {
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Plataforma;
+using Xamarin.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TorleRen.Tests
+{
+    /// <summary>The app as the example runs it: the platform stand-in, App, and the screen on top.</summary>
+    internal class Aplicativo
+    {
+        public Aplicativo()
+        {
+            Tela.Iniciar();
+            App = new App();
+            Exibir();
+        }
+
+        public App App { get; }
+
+        public Page Topo => Tela.Topo(App);
+
+        public Page Exibir() => Tela.Exibir(App);
+
+        /// <summary>Opens the screen registered for a view model type; the task is its run.</summary>
+        public Task Abrir(Type viewModel)
+        {
+            var abrir = App.Navegacao.GetType().GetMethod("AbrirAsync").MakeGenericMethod(viewModel);
+            var execucao = (Task)abrir.Invoke(App.Navegacao, null);
+            Exibir();
+            return execucao;
+        }
+
+        /// <summary>Taps the tappable element that shows this text.</summary>
+        public void Tocar(string texto)
+        {
+            var tela = Exibir();
+            var textos = Tela.Textos(tela);
+            var toque = textos.FirstOrDefault(t => t.Toque > 0 && t.Texto == texto).Toque;
+            Assert.True(toque > 0, $"Nenhum elemento tocável com \"{texto}\" em {tela.GetType().Name}");
+            Tela.Tocar(Tela.Tocaveis(tela)[toque - 1]);
+            Exibir();
+        }
+    }
+}

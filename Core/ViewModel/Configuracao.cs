@@ -9,10 +9,12 @@ namespace TorleRen.Core.ViewModel.Configuracao
         {
             BtnConfigurarGuiaDeNavegacao = Abrir<ConfigurarGuiaDeNavegacaoViewModel>();
             BtnConfigurarCorteDeSecao = Abrir<ConfigurarCorteDeSecoesViewModel>();
+            BtnConfigurarProduto = Abrir<ConfigurarProdutoViewModel>();
         }
 
         public ICommand BtnConfigurarGuiaDeNavegacao { get; }
         public ICommand BtnConfigurarCorteDeSecao { get; }
+        public ICommand BtnConfigurarProduto { get; }
     }
 
     public class ConfiguracaoSensorDeAduboViewModel : PaginaViewModelBase
@@ -40,7 +42,10 @@ namespace TorleRen.Core.ViewModel.Configuracao
     {
         public ConfigurarProdutoViewModel(INavegacaoTelas navegacao) : base(navegacao)
         {
+            BtnConfiguracaoSensorDeAdubo = Abrir<ConfiguracaoSensorDeAduboViewModel>();
         }
+
+        public ICommand BtnConfiguracaoSensorDeAdubo { get; }
     }
 
     public class FaixaDeErroViewModel : PaginaViewModelBase

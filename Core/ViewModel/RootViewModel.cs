@@ -10,11 +10,17 @@ namespace TorleRen.Core.ViewModel
     {
         public RootViewModel(INavegacaoTelas navegacao) : base(navegacao)
         {
-            BtnConfiguracaoSistema = Abrir<SistemaPopUpViewModel>();
+            BtnSistemaPopUp = Abrir<SistemaPopUpViewModel>();
+            BtnProdutoPopUp = Abrir<ProdutoPopUpViewModel>();
+            BtnAtuadorPopUp = Abrir<AtuadorPopUpViewModel>();
+            BtnGpsPopUp = Abrir<GpsPopUpViewModel>();
             BtnSair = new Command(() => Concluir(default));
         }
 
-        public ICommand BtnConfiguracaoSistema { get; }
+        public ICommand BtnSistemaPopUp { get; }
+        public ICommand BtnProdutoPopUp { get; }
+        public ICommand BtnAtuadorPopUp { get; }
+        public ICommand BtnGpsPopUp { get; }
 
         public ICommand BtnSair { get; }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Plataforma;
 using Xamarin.Forms;
@@ -14,6 +15,8 @@ namespace TorleRen.Tests
     {
         public Aplicativo()
         {
+            // As on the example's main thread: xunit's own context would wait for every screen's run.
+            SynchronizationContext.SetSynchronizationContext(null);
             Tela.Iniciar();
             App = new App();
             Exibir();
@@ -34,12 +37,18 @@ namespace TorleRen.Tests
             return execucao;
         }
 
-        /// <summary>Taps the tappable element that shows this text.</summary>
+        /// <summary>
+        /// Taps the tappable element that shows this text; "label→text" taps the first one with
+        /// that text after the label.
+        /// </summary>
         public void Tocar(string texto)
         {
             var tela = Exibir();
             var textos = Tela.Textos(tela);
-            var toque = textos.FirstOrDefault(t => t.Toque > 0 && t.Texto == texto).Toque;
+            var partes = texto.Split('→');
+            texto = partes.Last();
+            var inicio = partes.Length > 1 ? textos.FindIndex(t => t.Texto == partes[0]) : 0;
+            var toque = textos.Skip(inicio).FirstOrDefault(t => t.Toque > 0 && t.Texto == texto).Toque;
             Assert.True(toque > 0, $"Nenhum elemento tocável com \"{texto}\" em {tela.GetType().Name}");
             Tela.Tocar(Tela.Tocaveis(tela)[toque - 1]);
             Exibir();

@@ -41,8 +41,9 @@ namespace TorleRen.Tests
         {
             var aplicativo = new Aplicativo();
 
-            aplicativo.Abrir(ViewModel(viewModel));
+            var execucao = aplicativo.Abrir(ViewModel(viewModel));
 
+            Assert.False(execucao.IsFaulted, execucao.Exception?.ToString());
             var tela = aplicativo.Topo;
             Assert.Equal(viewModel, tela.BindingContext.GetType().Name);
             AssertExibidaPorInteiro(tela);

@@ -80,7 +80,9 @@ namespace TorleRen.View.Avaliacao
                 StyleClass = new List<string> { "FrameVoltar" },
                 Content = gridVoltar
             };
-            frameVoltar.GestureRecognizers.Add(new TapGestureRecognizer());
+            var toqueVoltar = new TapGestureRecognizer();
+            toqueVoltar.SetBinding(TapGestureRecognizer.CommandProperty, nameof(AvaliarCalibracaoProdutoViewModel.BtnVoltar));
+            frameVoltar.GestureRecognizers.Add(toqueVoltar);
             // The back button spans rows 1 to 3 of the header grid in column 1, on the left.
             Posicionar(frameVoltar, 1, 1, linhas: 3);
 

@@ -30,14 +30,13 @@ namespace TorleRen.View.MultiExibicoes
 
         public void Dispose()
         {
-            // Dispose and RunAsync always throw NotSupportedException; this page cannot be
-            // disposed or run as a presenter.
+            // Dispose always throws NotSupportedException; this page cannot be disposed.
             throw new NotSupportedException();
         }
 
         public Task<Void> RunAsync(Void input, PresentationExecutionContext context, CancellationToken cancellationToken = default)
         {
-            throw new NotSupportedException();
+            return ViewModel.RunAsync(input, context, cancellationToken);
         }
 
         #region Override

@@ -8,12 +8,10 @@ namespace Rg.Plugins.Popup.Pages
     {
         public Animations.ScaleAnimation Animation { get; set; }
 
-        public bool CloseWhenBackgroundIsClicked { get; set; } = true;
-
         // Not consumed: whoever pressed back closes the pop-up if it is still open.
         protected override bool OnBackButtonPressed() => false;
 
-        protected virtual bool OnBackgroundClicked() => CloseWhenBackgroundIsClicked;
+        protected virtual bool OnBackgroundClicked() => true;
 
         /// <summary>A tap outside the content; true when the pop-up should close.</summary>
         public bool SendBackgroundClick() => OnBackgroundClicked();

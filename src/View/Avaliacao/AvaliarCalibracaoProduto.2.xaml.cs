@@ -332,7 +332,7 @@ namespace TorleRen.View.Avaliacao
 
         private static ImageVerion CriarImagem(string arquivo, int coluna, int linha)
         {
-            var imagem = new ImageVerion { Source = ImageSource.FromFile(arquivo) };
+            var imagem = new ImageVerion { Source = ImageSource.FromResource(arquivo, typeof(AvaliarCalibracaoProduto).GetTypeInfo().Assembly) };
             Posicionar(imagem, coluna, linha);
             return imagem;
         }

@@ -37,9 +37,8 @@ namespace TorleRen.View.Configuracao
 
         public Task<Void> RunAsync(Void input, PresentationExecutionContext context, CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Running the page delegates entirely to the view model, which must derive from
-            // PresentationModelBase<Void, Void> or this cast throws.
-            return ((PresentationModelBase<Void, Void>)ViewModel).RunAsync(input, context, cancellationToken);
+            // Running the page delegates entirely to the view model.
+            return ViewModel.RunAsync(input, context, cancellationToken);
         }
     }
 }

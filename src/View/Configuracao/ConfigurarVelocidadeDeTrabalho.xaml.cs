@@ -31,9 +31,8 @@ namespace TorleRen.View.Configuracao
     public System.Threading.Tasks.Task<Void> RunAsync(Void input, PresentationExecutionContext context,
       System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
     {
-      // Running the page delegates entirely to the view model through its
-      // PresentationModelBase<Void, Void> contract.
-      return ((PresentationModelBase<Void, Void>)this.ViewModel).RunAsync(input, context, cancellationToken);
+      // Running the page delegates entirely to the view model.
+      return this.ViewModel.RunAsync(input, context, cancellationToken);
     }
   }
 }

@@ -62,9 +62,7 @@ namespace TorleRen.View.PopUp
             PresentationExecutionContext context,
             System.Threading.CancellationToken cancellationToken = new System.Threading.CancellationToken())
         {
-            // The cast assumes the view model derives from PresentationModelBase<Void, Void>;
-            // otherwise this throws at run time.
-            return ((PresentationModelBase<Void, Void>)ViewModel).RunAsync(input, context, cancellationToken);
+            return ViewModel.RunAsync(input, context, cancellationToken);
         }
 
         string PresenterHandle.Title => Title;

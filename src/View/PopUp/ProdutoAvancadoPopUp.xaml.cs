@@ -70,7 +70,7 @@ namespace TorleRen.View.PopUp
         public Task<Void> RunAsync(Void input, PresentationExecutionContext context, CancellationToken cancellationToken = default)
         {
             // Delegates to the view model's presentation run.
-            return ((PresentationModelBase<Void, Void>)ViewModel).RunAsync(input, context, cancellationToken);
+            return ViewModel.RunAsync(input, context, cancellationToken);
         }
 
         string PresenterHandle.Title => base.Title;

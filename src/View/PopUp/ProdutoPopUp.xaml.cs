@@ -62,7 +62,7 @@ namespace TorleRen.View.PopUp
 
         public Task<Void> RunAsync(Void input, PresentationExecutionContext context, CancellationToken cancellationToken = default)
         {
-            return ((PresentationModelBase<Void, Void>)ViewModel).RunAsync(input, context, cancellationToken);
+            return ViewModel.RunAsync(input, context, cancellationToken);
         }
     }
 }

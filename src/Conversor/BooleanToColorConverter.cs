@@ -14,12 +14,10 @@ namespace TorleRen.Conversor
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            bool val;
             // Any target type other than Color, or a non-bool value such as null, yields null
             // rather than a colour.
-            if (targetType == typeof(Color) && value is bool)
+            if (targetType == typeof(Color) && value is bool val)
             {
-                val = (bool)value;
                 return val ? ColorWhenTrue : ColorWhenFalse;
             }
 

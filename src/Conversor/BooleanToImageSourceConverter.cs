@@ -48,12 +48,10 @@ namespace TorleRen.Conversor
         }
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            bool val;
             // An unset name leaves its source null, so that state shows no image; a non-bool value
             // or a target other than ImageSource also returns null.
-            if (targetType == typeof(ImageSource) && value is bool)
+            if (targetType == typeof(ImageSource) && value is bool val)
             {
-                val = (bool)value;
                 return val ? imageSourceWhenTrue : imageSourceWhenFalse;
             }
 

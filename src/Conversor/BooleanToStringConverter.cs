@@ -14,10 +14,8 @@ namespace TorleRen.Conversor
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            bool val;
-            if (targetType == typeof(string) && value is bool)
+            if (targetType == typeof(string) && value is bool val)
             {
-                val = (bool)value;
                 return val ? TextWhenTrue : TextWhenFalse;
             }
 

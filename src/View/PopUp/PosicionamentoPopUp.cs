@@ -14,8 +14,7 @@ namespace TorleRen.View.PopUp
 
             if (componenteReferencia != null)
             {
-                VisualElement buscador = componenteReferencia;
-                Element pai = buscador;
+                Element pai = componenteReferencia;
                 // Sums X and Y of the element and each ancestor up to the enclosing ContentPage,
                 // giving its position on that page.
                 do
@@ -32,13 +31,10 @@ namespace TorleRen.View.PopUp
                     pai = pai.Parent;
                 } while (pai != null);
 
-                if (buscador != null)
-                {
-                    // Adds half the reference size, so the popup's top-left corner sits at the
-                    // reference's centre, e.g. a 100x40 frame at (20,200) gives (70,220).
-                    content.Content.TranslationX += buscador.Width / 2;
-                    content.Content.TranslationY += buscador.Height / 2;
-                }
+                // Adds half the reference size, so the popup's top-left corner sits at the
+                // reference's centre, e.g. a 100x40 frame at (20,200) gives (70,220).
+                content.Content.TranslationX += componenteReferencia.Width / 2;
+                content.Content.TranslationY += componenteReferencia.Height / 2;
 
                 //Tentativa precária de restringir o posicionamento do popUp de acordo com a borda da tela.
                 if (content.Content.TranslationY + content.Content.Height > content.Height - 10)
